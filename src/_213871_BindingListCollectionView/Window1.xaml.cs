@@ -57,9 +57,7 @@ namespace _213871_BindingListCollectionView
         {
             // We're using the strongly typed BindingList.
             // See the part about it on MSDN: http://msdn.microsoft.com/en-us/library/ms132679.aspx
-            BindingList<Person> data = new BindingList<Person>(this.CreatePersonList());
-
-            return data;
+            return new BindingList<Person>(this.CreatePersonList());
         }
 
         private IList<Person> CreatePersonList()
